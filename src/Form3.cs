@@ -576,8 +576,8 @@ namespace WindowsApplication1
                 e.KeyChar = ',';
 
             // A comma is refused when the text already holds one or is still empty. As a result, a
-            // value can never start with a comma or carry two of them.
-            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") > 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
+            // value can never carry two of them.
+            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") >= 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
                 e.Handled = true;
 
             // Only digits, backspace (8) and the comma get through; every other key is swallowed.
@@ -592,12 +592,12 @@ namespace WindowsApplication1
         {
 
             // This uses the same entry rules as TextBox1_KeyPress: the period becomes a comma,
-            // there is at most one comma and it never comes first, and only digits and backspace
-            // are allowed.
+            // there is at most one comma and it is refused in an empty field, and only digits and
+            // backspace are allowed.
             if (Strings.Asc(e.KeyChar) == 46)
                 e.KeyChar = ',';
 
-            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") > 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
+            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") >= 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
                 e.Handled = true;
 
             if (!char.IsDigit(e.KeyChar) & !(Strings.Asc(e.KeyChar) == 8) & !(Strings.Asc(e.KeyChar) == 44))
@@ -614,7 +614,7 @@ namespace WindowsApplication1
             if (Strings.Asc(e.KeyChar) == 46)
                 e.KeyChar = ',';
 
-            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") > 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
+            if (Strings.Asc(e.KeyChar) == 44 && (((TextBox)sender).Text.IndexOf(",") >= 0 || Operators.CompareString(((TextBox)sender).Text, "", false) == 0))
                 e.Handled = true;
 
             if (!char.IsDigit(e.KeyChar) & !(Strings.Asc(e.KeyChar) == 8) & !(Strings.Asc(e.KeyChar) == 44))
@@ -638,7 +638,7 @@ namespace WindowsApplication1
             {
                 // Each of these loops runs at most once, because its body returns. They behave as
                 // guards that stop the calculation at the first empty field.
-                Interaction.MsgBox("veuillez entrer une valeur pour la longueur", MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "Attention");
+                Interaction.MsgBox("veuillez entrer une valeur pour la longueur", MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Attention");
                 return;
             }
 
@@ -646,13 +646,13 @@ namespace WindowsApplication1
             // nor the next one fires.
             while (Operators.CompareString(TextBox2.Text, "", false) == 0 & RadioButton1.Checked == true)
             {
-                Interaction.MsgBox("veuillez entrer une valeur de Diamètre", MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "Attention");
+                Interaction.MsgBox("veuillez entrer une valeur de Diamètre", MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Attention");
                 return;
             }
 
             while (Operators.CompareString(TextBox2.Text, "", false) == 0 & RadioButton2.Checked == true)
             {
-                Interaction.MsgBox("veuillez entrer une valeur de Côté", MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "Attention");
+                Interaction.MsgBox("veuillez entrer une valeur de Côté", MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Attention");
                 return;
             }
 
@@ -660,7 +660,7 @@ namespace WindowsApplication1
             // allowance.
             while (Operators.CompareString(TextBox3.Text, "", false) == 0)
             {
-                Interaction.MsgBox("veuillez entrer une valeur de perte au feu (mettre 0 si inconnue)", MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "Attention");
+                Interaction.MsgBox("veuillez entrer une valeur de perte au feu (mettre 0 si inconnue)", MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Attention");
                 return;
             }
 
@@ -675,15 +675,16 @@ namespace WindowsApplication1
                 My.MyProject.Forms.Form4.TextBox1.Text = Conversions.ToString(Math.Pow(Conversions.ToDouble(TextBox2.Text), 2.0) * (Conversions.ToDouble(TextBox1.Text) * (1.0 + Conversions.ToDouble(TextBox3.Text) * 2.5 / 100.0))); // calcul du volume du lopin en mm3
             else if (RadioButton1.Checked == false & RadioButton2.Checked == false)
             {
-                Interaction.MsgBox("Veuillez choisir la forme du lopin de départ", MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "Attention");
+                Interaction.MsgBox("Veuillez choisir la forme du lopin de départ", MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Attention");
                 return;
             }
 
 
             // The weight lines below read the volume back from Form4.TextBox1, so they must stay
             // after the volume has been written there. When no material is selected, none of the
-            // comparisons match and Form4.TextBox2 keeps whatever text it held before.
+            // comparisons match and Form4.TextBox2 stays empty.
             My.MyProject.Forms.Form4.Show(); // ouverture de la form résultat
+            My.MyProject.Forms.Form4.TextBox2.Text = "";
             // calcul du poid du lopin en grammes en fonction de la matière
             if (Operators.ConditionalCompareObjectEqual(ListBox2.SelectedItem, "acier", false))
                 My.MyProject.Forms.Form4.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(My.MyProject.Forms.Form4.TextBox1.Text) * 0.00785);

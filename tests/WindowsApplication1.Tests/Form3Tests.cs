@@ -88,6 +88,7 @@ namespace WindowsApplication1.Tests
                 Assert.True(Press(box, "20", 'a').Handled);
                 Assert.True(Press(box, "", ',').Handled);
                 Assert.True(Press(box, "20,5", ',').Handled);
+                Assert.True(Press(box, ",5", ',').Handled);
                 Assert.False(Press(box, "20", '7').Handled);
                 Assert.False(Press(box, "20", '\b').Handled);
             }
@@ -130,6 +131,11 @@ namespace WindowsApplication1.Tests
             Assert.Equal(44126.25, Result(result.TextBox1), 6);
             Assert.Equal(44126.25 * 0.0084, Result(result.TextBox2), 6);
             Assert.Equal(105, Result(result.TextBox4), 6);
+
+            // Sans matière, le poids du calcul précédent ne reste pas affiché.
+            form.ListBox2.SelectedIndex = -1;
+            Assert.Empty(ClickCalcul());
+            Assert.Equal("", result.TextBox2.Text);
         }
 
         [Fact]
